@@ -11,3 +11,4 @@ foreach (var level in args) {
 	FlowView.thisGameObject._current = int.Parse (level);
 	new WatchVedio ().watchVedio ();
 }
+MonoBehaviour.frames?.Invoke ();

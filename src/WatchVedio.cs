@@ -22,14 +22,14 @@ public class WatchVedio : MonoBehaviour {
 
 
 	IEnumerator vedio(){
-		// _current is read after this wait, so the level selected when it ends is unlocked.
+		int level = FlowView.thisGameObject._current;
 		yield return new WaitForSeconds(0.8f);
 		FlowView.thisGameObject.watchvedio_Button.SetActive (false);
     FlowView.thisGameObject.PriceText.enabled = false;
     FlowView.thisGameObject.Lock.enabled = false;
 		// The key appends the level index, e.g. level 3 saves watchVedio_level3 = 1.
-		PlayerPrefs.SetInt ("watchVedio_level" + FlowView.thisGameObject._current, 1);
-		FlowView.thisGameObject.locks [FlowView.thisGameObject._current] = 1;
+		PlayerPrefs.SetInt ("watchVedio_level" + level, 1);
+		FlowView.thisGameObject.locks [level] = 1;
 	}
 
 }

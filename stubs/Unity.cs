@@ -11,7 +11,8 @@ namespace UnityEngine {
 	public class Camera : Component { public DepthTextureMode depthTextureMode; }
 	public class MonoBehaviour : Component {
 		public T GetComponent<T> () => gameObject.OfType<T> ().First ();
-		public void StartCoroutine (System.Collections.IEnumerator routine) { while (routine.MoveNext ()) { } }
+		public static Action frames;
+		public void StartCoroutine (System.Collections.IEnumerator routine) { routine.MoveNext (); frames += () => { while (routine.MoveNext ()) { } }; }
 	}
 	public static class PlayerPrefs {
 		public static void SetInt (string key, int value) => Console.WriteLine ($"{key} = {value}");
